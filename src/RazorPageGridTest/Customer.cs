@@ -1,0 +1,4 @@
+namespace RazorPageGridTest
+{
+    public record Customer(int CustomerId, string Name, string Address);
+}
