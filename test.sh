@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the site on loopback and checks its jobs.
+# Starts the site and checks its jobs.
 url=http://127.0.0.1:5180/Customer
 dotnet run --project src/RazorPageGridTest --urls ${url%/*} >/dev/null &
 trap "kill $!" EXIT

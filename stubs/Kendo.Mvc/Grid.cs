@@ -21,7 +21,7 @@ public class Grid<T>() : Microsoft.AspNetCore.Html.HtmlString("")
     public Grid<T> EditorTemplateName(string name) => this;
     public Grid<T> Edit() => this;
     public Grid<T> Custom() => this;
-    public Grid<T> Action(string a, string c, object route) => this;
+    public Grid<T> Action(string action, string controller, object route) => this;
     public Grid<T> Type(HttpVerbs verb) => this;
     public Grid<T> Id(Func<T, object> id) => this;
     public Grid<T> PageSize(int size) => this;
